@@ -1,0 +1,189 @@
+using System;
+using System.Drawing;
+using System.Drawing.Text;
+using System.Windows.Forms;
+using System.ServiceModel;
+using ZenreTec.Caches;
+
+namespace ZenreTec
+{
+    public partial class MainForm : Form
+    {
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // The MRZ lines print in an OCR typeface loaded from the file at OCRfontDir;
+            // Families[0] is the first family that file provides.
+            PrivateFontCollection pfc = new PrivateFontCollection();
+            pfc.AddFontFile(OCRfontDir);
+            Font printfont = new Font(pfc.Families[0], 10);
+
+            // This font is only for labels. Each value below is drawn 13 units lower than its
+            // label, for example 150 becomes 163.
+            using (Font font = new System.Drawing.Font("Arial", 7, FontStyle.Bold))
+            {
+                e.Graphics.DrawRectangle(grayPen, rectResimCerceve);
+                // These three nationality codes get the fixed Turkish heading and a separator
+                // line. Other nationalities build the heading from NationalityFullName and get no
+                // separator.
+                if ((Caches.Information.NationalityDefault == "TUR") || (Caches.Information.NationalityDefault == "TC") || (Caches.Information.NationalityDefault == "TR"))
+                {
+                    if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    {
+                        e.Graphics.DrawRectangle(blackPen, rectKimlikCerceve);
+                        e.Graphics.DrawLine(thinPen, 128, 393, 628, 393);
+                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ KİMLİK KARTI / REPUBLIC OF TURKEY", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                    }
+                    else
+                    {
+                        e.Graphics.DrawRectangle(blackPen, rectPasaportCerceve);
+                        e.Graphics.DrawLine(thinPen, 123, 393, 624, 393);
+                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ PASAPORTU / REPUBLIC OF TURKEY", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                    }
+                }
+                else
+                {
+                    if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    {
+                        e.Graphics.DrawRectangle(blackPen, rectKimlikCerceve);
+                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " KİMLİK KARTI / ID CARD", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                    }
+                    else
+                    {
+                        e.Graphics.DrawRectangle(blackPen, rectPasaportCerceve);
+                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " PASAPORTU / PASSPORT", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                    }
+                }
+                if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    e.Graphics.DrawString("KİMLİK / ID CARD", new Font("Arial", 8, FontStyle.Underline), Brushes.Black, 143, 146);
+                else
+                    e.Graphics.DrawString("PASAPORT / PASSPORT", new Font("Arial", 8, FontStyle.Underline), Brushes.Black, 143, 146);
+                e.Graphics.DrawString("Resim / Image", new Font("Arial", 8, FontStyle.Bold), Brushes.Gray, 170, 250);
+
+                // Start to draw doc programme
+                e.Graphics.DrawString("Türü / Type", font, Brushes.Black, 300, 150);
+                e.Graphics.DrawString("Ülke Kodu / Issuing State", font, Brushes.Black, 370, 150);
+                e.Graphics.DrawString("Pasaport No / Passport No", font, Brushes.Black, 490, 150);
+                e.Graphics.DrawString("Uyruğu/Nationality", font, Brushes.Black, 490, 180);
+                e.Graphics.DrawString("T.C. Kimlik No / Id Number", font, Brushes.Black, 490, 210);
+                e.Graphics.DrawString("Veren Makam / Issued By", font, Brushes.Black, 490, 240);
+                e.Graphics.DrawString("Veriliş Tarihi / Date of Issue", font, Brushes.Black, 490, 270);
+                e.Graphics.DrawString("Telefon / Phone", font, Brushes.Black, 490, 300);
+                e.Graphics.DrawString("Meslek / Proffession", font, Brushes.Black, 490, 330);
+                e.Graphics.DrawString("Soyadı / Surname", font, Brushes.Black, 300, 180);
+                e.Graphics.DrawString("Adı / Name", font, Brushes.Black, 300, 210);
+                e.Graphics.DrawString("Doğum Tarihi / Date of Birth", font, Brushes.Black, 300, 240);
+                e.Graphics.DrawString("Cinsiyet / Sex", font, Brushes.Black, 300, 270);
+                e.Graphics.DrawString("Düzenleme Tarihi / Date of Issue", font, Brushes.Black, 300, 300);
+                e.Graphics.DrawString("Geçerlilik Tarihi / Date of Expiry", font, Brushes.Black, 300, 330);
+                e.Graphics.DrawString("Adres / Adress", font, Brushes.Black, 142, 360);
+            }
+
+            using (Font font = new System.Drawing.Font("Calibri", 9, FontStyle.Regular))
+            {
+                // Passport inputs start
+                e.Graphics.DrawString(this.txtDocumentType.Text, font, Brushes.Black, 300, 163);
+                e.Graphics.DrawString(Caches.Information.CountryDefault, font, Brushes.Black, 370, 163);
+                e.Graphics.DrawString(this.txtDocumentNumber.Text, font, Brushes.Black, 490, 163);
+                // The nationality is printed as the stored code, not as NationalityFullName.
+                e.Graphics.DrawString(Caches.Information.NationalityDefault, font, Brushes.Black, 490, 193);
+                e.Graphics.DrawString(this.txtIDNumber.Text, font, Brushes.Black, 490, 223);
+                e.Graphics.DrawString(this.txtIssuer.Text, font, Brushes.Black, 490, 253);
+                e.Graphics.DrawString(this.txtIssuedDate.Text, font, Brushes.Black, 490, 283);
+                e.Graphics.DrawString(this.txtPhoneNumber.Text, font, Brushes.Black, 490, 313);
+                e.Graphics.DrawString(this.txtProfession.Text, font, Brushes.Black, 490, 343);
+                e.Graphics.DrawString(this.txtSurname.Text, font, Brushes.Black, 300, 193);
+                e.Graphics.DrawString(this.txtName.Text, font, Brushes.Black, 300, 223);
+                e.Graphics.DrawString(this.txtBirthDate.Text, font, Brushes.Black, 300, 253);
+                e.Graphics.DrawString(this.txtGender.Text, font, Brushes.Black, 300, 283);
+                // Both date-of-issue labels, at 490,270 and 300,300, show the same txtIssuedDate
+                // text.
+                e.Graphics.DrawString(this.txtIssuedDate.Text, font, Brushes.Black, 300, 313);
+                e.Graphics.DrawString(this.txtValidityDate.Text, font, Brushes.Black, 300, 343);
+                e.Graphics.DrawString(this.txtAddress.Text, font, Brushes.Black, 142, 373);
+
+                if (Caches.Information.MRZData != null)
+                {
+                    // The first MRZ character decides the layout: "I" means an ID card, and any
+                    // other value is printed as a passport.
+                    if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    {
+                        if (Caches.Information.MRZData.Length > 80)
+                        {
+                            // ID cards carry three 30-character lines starting at offsets 0, 30
+                            // and 60. They are drawn 20 units apart at y 402, 422 and 442.
+                            e.Graphics.DrawString(Caches.Information.MRZData.Substring(0, 30), printfont, Brushes.Black, 215, 402);
+                            e.Graphics.DrawString(Caches.Information.MRZData.Substring(30, 30), printfont, Brushes.Black, 215, 422);
+                            e.Graphics.DrawString(Caches.Information.MRZData.Substring(60, 30), printfont, Brushes.Black, 215, 442);
+
+                            // The reading date sits one step below the third MRZ line (442 + 32 =
+                            // 474).
+                            e.Graphics.DrawString("Pasaport Okuma Tarihi/Passport Reading Date:", font, Brushes.Black, 129, 474);
+                            e.Graphics.DrawString(Caches.Information.DateOfProcess, font, Brushes.Black, 379, 474);
+                        }
+                    }
+                    else
+                    {
+                        if (Caches.Information.MRZData.Length > 80)
+                        {
+                            // Passports carry two 44-character lines starting at offsets 0 and 44.
+                            // The x offset is 145 rather than 215 because these lines are wider.
+                            e.Graphics.DrawString(Caches.Information.MRZData.Substring(0, 44), printfont, Brushes.Black, 145, 402);
+                            e.Graphics.DrawString(Caches.Information.MRZData.Substring(44, 44), printfont, Brushes.Black, 145, 422);
+
+                            // With only two MRZ lines the reading date moves up to 454.
+                            e.Graphics.DrawString("Pasaport Okuma Tarihi/Passport Reading Date:", font, Brushes.Black, 124, 454);
+                            e.Graphics.DrawString(Caches.Information.DateOfProcess, font, Brushes.Black, 375, 454);
+                        }
+                    }
+                }
+                if (Caches.Information.Image != null)
+                {
+                    // The photo is scaled into a 140 by 180 box at (140,170), inside the image
+                    // frame.
+                    e.Graphics.DrawImage(Caches.Information.Image, 140, 170, 140, 180);
+                }
+            }
+        }
+        /// <summary>
+        /// Every doc* field is set to an empty string rather than null.
+        /// </summary>
+        private void clearDoc()
+        {
+            docAdi = "";
+            docSoyadi = "";
+            docDogumTarihi = "";
+            docUlke = "";
+            docCinsiyet = "";
+            docUyruk = "";
+            docBelgeNo = "";
+            docKimlikNo = "";
+            docGecerlilikTarihi = "";
+            docVerilisYeri = "";
+            docVerilisTarihi = "";
+            docBelgeTuru = "";
+            docKimlikNo = "";
+            docTelefon = "";
+            docDogumYeri = "";
+            docMeslek = "";
+            docAdres = "";
+            docMRZ = "";
+        }
+        /// <summary>
+        /// main resourcelerini temizleyen metod.
+        /// </summary>
+        /// <param name="disposing"> true is disposing</param>
+        protected override void Dispose(bool disposing)
+        {
+            // Managed components are released only when called with disposing true. The base class
+            // is always called, whatever the argument.
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
