@@ -23,7 +23,9 @@ PY
     exit $rc ;;
   start)
     case "${2:-}" in
-      003) export windir="$PWD/stubs/Hid2Ser" HID2SER_SERVICES=Hid2Ser
+      003) # The service stand-in's folder: hid2ser.ini is copied there once, Apply rewrites that copy.
+           mkdir -p 003_Hid2SerManager/bin/windir && cp -n stubs/Hid2Ser/hid2ser.ini 003_Hid2SerManager/bin/windir/
+           export windir="$PWD/003_Hid2SerManager/bin/windir" HID2SER_SERVICES=Hid2Ser
            cd 003_Hid2SerManager/bin && exec mono Hid2SerManager.exe ;;
       002) cd 002_AllaTia/example/bin && exec mono AllaTia.Example.exe ;;
       001) cd "001_ZenreTec/bin" && exec mono "Calrefen Pasaport.exe" ;;

@@ -79,7 +79,8 @@ namespace Gajatko.IniFiles
                 foreach (var line in section.lines)
                     sb.AppendLine(line.Key == null ? line.Text : line.Key + "=" + line.Value);
             }
-            File.WriteAllText(path, sb.ToString(), Encoding.Default);
+            // Written back in the encoding it is read in, without a byte order mark.
+            File.WriteAllText(path, sb.ToString(), Encoding.Default.CodePage == 65001 ? new UTF8Encoding(false) : Encoding.Default);
         }
     }
 
