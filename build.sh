@@ -9,15 +9,24 @@ export MONO_IOMAP=all
 dotnet build Calrefen.slnx -nologo -v q -clp:ErrorsOnly
 case "${1:-}" in
   test)
-    runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-    dlls=$(ls tests/*/bin/*.Tests.dll)
+    # Each test assembly runs under its own copy of the runner, so that Application.StartupPath is
+    # the test's bin folder (where the program's Resources sit), in the Turkish culture the
+    # program's date parsing is written for.
+    runner=$(dirname "$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)")
+    export LANG=tr_TR.UTF-8
     rc=0
-    xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" $dlls -noshadow -parallel none -xml tests/results.xml || rc=$?
+    for dll in tests/*/bin/*.Tests.dll; do
+      bin=$(dirname "$dll")
+      find "$runner" -maxdepth 1 -type f -exec cp -n {} "$bin"/ \;
+      (cd "$bin" && xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe "$(basename "$dll")" \
+        -noshadow -parallel none -xml results.xml) || rc=1
+    done
     python3 - <<'PY'
-import xml.etree.ElementTree as ET
-r = ET.parse("tests/results.xml").getroot()
-p = sum(int(a.get("passed")) for a in r.iter("assembly"))
-f = sum(int(a.get("failed")) + int(a.get("errors", 0)) for a in r.iter("assembly"))
+import glob, xml.etree.ElementTree as ET
+p = f = 0
+for x in glob.glob("tests/*/bin/results.xml"):
+    for a in ET.parse(x).getroot().iter("assembly"):
+        p += int(a.get("passed")); f += int(a.get("failed")) + int(a.get("errors", 0))
 print(f"{p} passed, {f} failed")
 PY
     exit $rc ;;
@@ -28,6 +37,7 @@ PY
            export windir="$PWD/003_Hid2SerManager/bin/windir" HID2SER_SERVICES=Hid2Ser
            cd 003_Hid2SerManager/bin && exec mono Hid2SerManager.exe ;;
       002) cd 002_AllaTia/example/bin && exec mono AllaTia.Example.exe ;;
-      001) cd "001_ZenreTec/bin" && exec mono "Calrefen Pasaport.exe" ;;
+      001) export LANG=tr_TR.UTF-8
+           cd "001_ZenreTec/bin" && exec mono "Calrefen Pasaport.exe" ;;
     esac ;;
 esac

@@ -6,7 +6,6 @@ using System.IO;
 using System.Threading;
 using System.Management;
 using System.Reflection;
-using AxWMPLib;
 using System.Data.SqlClient;
 using System.Linq;
 using Microsoft.Win32;
@@ -228,12 +227,12 @@ namespace ZenreTec
                 // absent.
                 if (Settings.Settings_AutoStart == "1")
                 {
-                    RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                    RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
                     rk.SetValue(@"Calrefen Pasaport", "\"" + Application.ExecutablePath + "\"");
                 }
                 else
                 {
-                    RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                    RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
                     rk.DeleteValue("Calrefen Pasaport", false);
                 }
                 #endregion
@@ -298,6 +297,7 @@ namespace ZenreTec
             }
 
             Connect();
+            LicenseKeyControl();
 
             txtMrz.Select();
 
@@ -1011,5 +1011,30 @@ namespace ZenreTec
                 notifyIcon1.ShowBalloonTip(3000);
             }
         }        
+
+        #region DIYANET
+        /// <summary>
+        /// Sends the document on screen to the Diyanet service for the user signed in at start:
+        /// the passport (Information's values, dates in Settings_DateFormat as fillInformations
+        /// wrote them), then the photo. A document without a TC number, photo or dates is told,
+        /// not sent.
+        /// </summary>
+        private void btnDiyanet_Click(object sender, EventArgs e)
+        {
+            decimal tcKimlikNo;
+            DateTime verilisTarihi, gecerlilikTarihi;
+            if (!decimal.TryParse(Information.IDNumber, out tcKimlikNo) || Information.Image == null
+                || !DateTime.TryParseExact(Information.IssuedDate, Settings.Settings_DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out verilisTarihi)
+                || !DateTime.TryParseExact(Information.ValidityDate, Settings.Settings_DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out gecerlilikTarihi))
+            {
+                MessageBox.Show("Belgede TC kimlik numarası, fotoğraf ya da tarih yok; Diyanet'e gönderilmedi.");
+                return;
+            }
+
+            bool pasaport = Diyanet.Service.SendPassport(Information.client, tcKimlikNo, Information.DocumentNumber, Information.Issuer, verilisTarihi, gecerlilikTarihi, Information.Address, Information.Profession, Information.PhoneNumber, Information.Cache_Kullanici);
+            bool resim = pasaport && Diyanet.Service.SendPicture(Information.client, Information.Image, tcKimlikNo, Information.Cache_Kullanici);
+            MessageBox.Show(resim ? "Pasaport ve fotoğraf Diyanet'e gönderildi." : "Diyanet'e gönderilemedi.");
+        }
+        #endregion
     }
 }

@@ -1,8 +1,11 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
+using System.Globalization;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using ZenreTec.Caches;
 
 namespace ZenreTec
@@ -185,5 +188,92 @@ namespace ZenreTec
             }
             base.Dispose(disposing);
         }
+
+        #region Liste (SQL)
+
+        /// <summary>
+        /// Lists the last Settings_ListCount rows of CalrefenDB, newest first. Nothing is listed while
+        /// SQL is off (no connection string, one starting with "*", or no server at start).
+        /// </summary>
+        private void listInformations()
+        {
+            if (!Settings.SqlConnected)
+                return;
+            dgvCSV.DataSource = DtManager.GetInformations();
+            // Only Status is saved back (UpdateStatus), so only Status can be edited.
+            foreach (DataGridViewColumn column in dgvCSV.Columns)
+                column.ReadOnly = column.DataPropertyName != "Status";
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tabPageCSV)
+                listInformations();
+        }
+
+        private void cmbListCount_TextChanged(object sender, EventArgs e)
+        {
+            // MainForm_Load shows the saved count; only a changed count is saved.
+            if (cmbListCount.Text == Settings.Settings_ListCount)
+                return;
+            Settings.Settings_ListCount = cmbListCount.Text;
+            SecIni.IniWriteValue("Ayarlar", "ListCount", cmbListCount.Text);
+            listInformations();
+        }
+
+        private void dgvCSV_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvCSV.CurrentRow != null && dgvCSV.CurrentRow.DataBoundItem is DataRowView row)
+                selectedId = row["Id"].ToString();
+        }
+
+        private void dgvCSV_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (dgvCSV.Columns[e.ColumnIndex].DataPropertyName != "Status")
+                return;
+            try
+            {
+                DtManager.UpdateStatus(dgvCSV.Rows[e.RowIndex].Cells["Id"].Value.ToString(), Convert.ToString(dgvCSV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+            }
+            catch (Exception ex)
+            {
+                Error("Hata - \n" + ex.Message, true);
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (selectedId == "" || !Settings.SqlConnected)
+                return;
+            DtManager.DeleteCustomer(selectedId);
+            selectedId = "";
+            listInformations();
+        }
+
+        /// <summary>
+        /// Filters the listed rows: txtSearch within name, surname, document and personal number,
+        /// and the Date of Process from dtpFirst's day to dtpSecond's day.
+        /// </summary>
+        private void btnBul_Click(object sender, EventArgs e)
+        {
+            if (!(dgvCSV.DataSource is DataTable dt))
+                return;
+            // RowFilter's LIKE: quotes are doubled, its wildcard and bracket characters bracketed.
+            string text = Regex.Replace(txtSearch.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]");
+            dt.DefaultView.RowFilter = string.Format(CultureInfo.InvariantCulture,
+                "ISNULL([Name],'') + ' ' + ISNULL([Surname],'') + ' ' + ISNULL([Document Number],'') + ' ' + ISNULL([Personal Number],'') LIKE '%{0}%' AND [Date of Process] >= #{1:MM/dd/yyyy}# AND [Date of Process] < #{2:MM/dd/yyyy}#",
+                text, dtpFirst.Value.Date, dtpSecond.Value.Date.AddDays(1));
+            btncsvclear.Visible = true;
+        }
+
+        private void btncsvclear_Click(object sender, EventArgs e)
+        {
+            if (dgvCSV.DataSource is DataTable dt)
+                dt.DefaultView.RowFilter = "";
+            txtSearch.Text = "";
+            btncsvclear.Visible = false;
+        }
+
+        #endregion
     }
 }

@@ -244,10 +244,10 @@ namespace ZenreTec
         public void readMRZ(string mrz)
         {
             clearForm();
-            // EndInvoke blocks until the LED has turned yellow. This runs before the thread check,
-            // so when the call is re-dispatched below, clearForm and the LED update run twice.
-            IAsyncResult result = this.BeginInvoke(new DelegateRunProgressBar(runProgressBar), new object[] { "reading" });
-            this.EndInvoke(result);
+            // Invoke blocks until the LED has turned yellow (EndInvoke on the UI thread never returns
+            // under Mono). This runs before the thread check, so when the call is re-dispatched
+            // below, clearForm and the LED update run twice.
+            this.Invoke(new DelegateRunProgressBar(runProgressBar), new object[] { "reading" });
             string[] mrzParser = null;
             // From a worker thread, the whole method runs again on the UI thread and this call
             // returns. If Invoke throws, the exception is swallowed and parsing continues on the
@@ -360,7 +360,7 @@ namespace ZenreTec
                 docDogumYeri = KM.DogumYeri();
                 docMeslek = KM.Meslek();
                 docAdres = KM.Adres();
-                docMRZ = KM.MRZ_info;
+                docMRZ = mrz_infos.MRZ_info;
 
                 // Text starting with "C" never matches a case in the switch above. Its fields are
                 // split on ^, !, = and /. Field 1 is the surname, 2 the name, 4 the document
@@ -555,6 +555,7 @@ namespace ZenreTec
             if(Settings.SqlConnected)
             {
                 DtManager.InsertInformations();
+                listInformations();
             }
             // "1" and "2" choose between two CSV layouts. Any other value writes no file. The
             // docAdi check skips scans where no name was parsed.
@@ -580,8 +581,85 @@ namespace ZenreTec
             }
 
             // Blocks until the LED shows ready, or yellow while the error icon is visible.
-            result = this.BeginInvoke(new DelegateRunProgressBar(runProgressBar), new object[] { "ready" });
-            this.EndInvoke(result);
+            this.Invoke(new DelegateRunProgressBar(runProgressBar), new object[] { "ready" });
         }
+
+        #region Print
+
+        /// <summary>
+        /// The print dialog for printDocument1; the read document is printed when the user
+        /// confirms (printDocument1_PrintPage draws it).
+        /// </summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            if (printDialog1.ShowDialog() != DialogResult.OK)
+                return;
+            try
+            {
+                printDocument1.Print();
+            }
+            catch (Exception ex)
+            {
+                Error("Yazdırılamadı. " + ex.Message, true);
+            }
+        }
+
+        #endregion
+
+        #region Destek
+
+        /// <summary>
+        /// Starts TeamViewer QuickSupport from the program's folder, as LicenseKeyControl starts
+        /// AllaTia.exe.
+        /// </summary>
+        private void btnTeamViewer_Click(object sender, EventArgs e)
+        {
+            string path = Application.StartupPath + @"\TeamViewerQS.exe";
+            if (File.Exists(path))
+                Process.Start(path);
+            else
+                MessageBox.Show("TeamViewer uygulaması bulunamadı.");
+        }
+
+        /// <summary>
+        /// Opens the link's own text in the browser.
+        /// </summary>
+        private void lnCalrefen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                Process.Start(lnCalrefen.Text);
+            }
+            catch (Exception ex)
+            {
+                Error(lnCalrefen.Text + " açılamadı. " + ex.Message, true);
+            }
+        }
+
+        /// <summary>
+        /// Hands the customer form to the mail program as a new message (mailto: without an
+        /// address, the fields in its body). The company name and the phone must be filled.
+        /// </summary>
+        private void btnDestek_Click(object sender, EventArgs e)
+        {
+            if (txtFirmaUnvan.Text.Trim() == "" || txtMusteriTelefon.Text.Trim() == "")
+            {
+                MessageBox.Show("Lütfen firma ünvanı ve telefon bilgilerini giriniz.", "Calrefen Pasaport", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            string govde = label2.Text + ": " + txtFirmaUnvan.Text + "\n" + label3.Text + ": " + txtYetkiliAdi.Text + "\n" + label4.Text + ": " + txtCihazSeriNo.Text + "\n"
+                + label8.Text + ": " + txtMusteriTelefon.Text + "\n" + label7.Text + ": " + txtMusteriEmail.Text + "\n" + label6.Text + ":\n" + txtAciklama.Text;
+            string mailto = "mailto:?subject=" + Uri.EscapeDataString("Calrefen Pasaport Destek") + "&body=" + Uri.EscapeDataString(govde);
+            try
+            {
+                Process.Start(mailto);
+            }
+            catch (Exception ex)
+            {
+                Error("E-posta programı açılamadı: " + mailto + " (" + ex.Message + ")", true);
+            }
+        }
+
+        #endregion
     }
 }

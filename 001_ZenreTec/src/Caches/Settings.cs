@@ -96,6 +96,8 @@ namespace ZenreTec.Caches
 
         public static string EnjazConnection_Language { get; set; }
 
+        public static string EnjazConnection_Domain { get; set; }
+
         public static string DIYANET_USERNAME { get; set; }
 
         public static string DIYANET_PASSWORD { get; set; }
