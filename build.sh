@@ -3,6 +3,7 @@
 #   ./build.sh                 restore and build every project of Calrefen.slnx
 #   ./build.sh test            build, then run every test under Xvfb ("N passed, N failed" last)
 #   ./build.sh start 001|002|003   build, then start that program with what it needs from stubs/
+#                              (in an X display: under Xvfb, `xvfb-run -a ./build.sh start 003`)
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -37,7 +38,13 @@ PY
            export windir="$PWD/003_Hid2SerManager/bin/windir" HID2SER_SERVICES=Hid2Ser
            cd 003_Hid2SerManager/bin && exec mono Hid2SerManager.exe ;;
       002) cd 002_AllaTia/example/bin && exec mono AllaTia.Example.exe ;;
-      001) export LANG=tr_TR.UTF-8
-           cd "001_ZenreTec/bin" && exec mono "Calrefen Pasaport.exe" ;;
+      001) # The stand-ins that Winform.ini and the endpoint config can point at: SQL Server
+           # (127.0.0.1:11433), the KBS and Enjaz sites (:18080), the Diyanet service (:18081).
+           mono stubs/SqlServer/bin/SqlServer.exe 11433 & mono stubs/Sites/bin/Sites.exe 18080 &
+           mono stubs/Diyanet/bin/Diyanet.exe 18081 &
+           trap 'kill $(jobs -p) 2>/dev/null' EXIT
+           # Run in the program's folder (OCRB.ttf is taken from the current directory), in the
+           # Turkish culture its dates are parsed in.
+           cd 001_ZenreTec/bin && LANG=tr_TR.UTF-8 mono "Calrefen Pasaport.exe" ;;
     esac ;;
 esac

@@ -42,6 +42,10 @@ namespace ZenreTec
                     Mutex ilkmutex = new Mutex(true, "Calrefen Pasaport", out ilkMi);
                     if (ilkMi)
                     {
+                        // No WinForms synchronization context: under Mono the WCF client's HTTP requests
+                        // (the Diyanet calls, made on this thread) continue on it while this thread waits
+                        // for them, and the call hangs until its timeout.
+                        WindowsFormsSynchronizationContext.AutoInstall = false;
                         Application.EnableVisualStyles();
                         Application.SetCompatibleTextRenderingDefault(false);
                         Application.Run(new MainForm());

@@ -34,11 +34,10 @@ namespace Diyanet
             while (true)
             {
                 var ctx = listener.GetContext();
-                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " got " + ctx.Request.Headers);
                 string reply;
                 try
                 {
-                    reply = Handle(XDocument.Parse(new StreamReader(ctx.Request.InputStream).ReadToEnd()).Root.Element(soap + "Body").Elements().First());
+                    reply = Handle(XDocument.Load(ctx.Request.InputStream).Root.Element(soap + "Body").Elements().First());
                 }
                 catch (Exception ex)
                 {
@@ -48,10 +47,8 @@ namespace Diyanet
                 }
                 byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + soap + "\"><soap:Body>" + reply + "</soap:Body></soap:Envelope>");
                 ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.KeepAlive = false;
                 ctx.Response.OutputStream.Write(body, 0, body.Length);
                 ctx.Response.Close();
-                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " closed");
             }
         }
 

@@ -51,7 +51,6 @@ namespace Calrefen.Diyanet.Tests
             File.WriteAllBytes(ini, shipped);
             server.Kill();
             server.WaitForExit();
-            File.WriteAllText("/tmp/fscratch/standin-out.txt", server.StandardOutput.ReadToEnd());
             Directory.Delete(Data, true);
         }
     }
@@ -79,11 +78,12 @@ namespace Calrefen.Diyanet.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
                 {
-                    messages.Add(DateTime.Now.ToString("HH:mm:ss.fff ") + (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                     box.Close();
                 }
             };
             closer.Start();
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main
             form = new MainForm();
             form.Show();
             typeof(MainForm).GetMethod("showForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { this, EventArgs.Empty });
@@ -95,6 +95,7 @@ namespace Calrefen.Diyanet.Tests
         public void Dispose()
         {
             closer.Stop();
+            ((NotifyIcon)typeof(MainForm).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Visible = false; // else its finalizer fails the unload
             form.Dispose();
         }
 
