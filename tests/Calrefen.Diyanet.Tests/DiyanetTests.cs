@@ -22,23 +22,18 @@ namespace Calrefen.Diyanet.Tests
     /// it, and DIYANET_ settings in Application.StartupPath\Resources\Winform.ini (the runner runs
     /// from the test's bin folder), put back afterwards.
     /// </summary>
-    public sealed class StandIn : IDisposable
+    public sealed class StandIn : Calrefen.Tests.StandInServer
     {
-        public readonly string Data = Path.Combine(Path.GetTempPath(), "Diyanet-" + Guid.NewGuid().ToString("N"));
+        public readonly string Data;
         readonly string ini = Path.Combine(Application.StartupPath, "Resources", "Winform.ini");
         readonly byte[] shipped;
-        readonly Process server;
 
-        public StandIn()
+        public StandIn() : this(Path.Combine(Path.GetTempPath(), "Diyanet-" + Guid.NewGuid().ToString("N"))) { }
+
+        StandIn(string data) : base("Diyanet", data)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/Diyanet/bin/Diyanet.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine(); // written once it listens
-            Information.client.Endpoint.Address = new EndpointAddress("http://127.0.0.1:" + port + "/umrPasWS.asmx");
+            Data = data;
+            Information.client.Endpoint.Address = new EndpointAddress("http://127.0.0.1:" + Port + "/umrPasWS.asmx");
             shipped = File.ReadAllBytes(ini);
             var settings = new IniFile(ini);
             settings.IniWriteValue("DIYANET", "KURUM_KODU", "34001");
@@ -46,11 +41,10 @@ namespace Calrefen.Diyanet.Tests
             settings.IniWriteValue("DIYANET", "PASSWORD", "gizli");
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             File.WriteAllBytes(ini, shipped);
-            server.Kill();
-            server.WaitForExit();
+            base.Dispose();
             Directory.Delete(Data, true);
         }
     }

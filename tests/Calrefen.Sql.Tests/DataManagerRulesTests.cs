@@ -37,7 +37,7 @@ namespace Calrefen.Sql.Tests
         [Fact]
         public void InsertWhileServerIsDownFailsWithoutThrowing()
         {
-            Settings.Settings_ConnectionString = "Server=127.0.0.1," + StandIn.FreePort() + ";Database=CalrefenDB;User ID=calrefen;Password=calrefen;Encrypt=False;Connect Timeout=2";
+            Settings.Settings_ConnectionString = "Server=127.0.0.1," + Calrefen.Tests.StandInServer.FreePort() + ";Database=CalrefenDB;User ID=calrefen;Password=calrefen;Encrypt=False;Connect Timeout=2";
             Information.Name = Information.Surname = Information.Gender = Information.CountryFullName = Information.NationalityDefault = Information.BirthDate = Information.BirthPlace = Information.IDNumber = Information.DocumentType = Information.DocumentNumber = Information.Issuer = Information.IssuedDate = Information.ValidityDate = Information.Address = Information.PhoneNumber = Information.Profession = Information.MRZData = "X";
             Assert.False(new DataManager().InsertInformations());
         }

@@ -1,40 +1,26 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
+using Calrefen.Tests;
 
 namespace Calrefen.Sql.Tests
 {
     /// <summary>The SQL Server stand-in on a free port with a new database file.</summary>
-    public sealed class StandIn : IDisposable
+    public sealed class StandIn : StandInServer
     {
-        readonly Process server;
-        readonly string file = Path.Combine(Path.GetTempPath(), "CalrefenDB-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        readonly string file;
         public readonly string ConnectionString;
 
-        public StandIn()
+        public StandIn() : this(Path.Combine(Path.GetTempPath(), "CalrefenDB-" + Guid.NewGuid().ToString("N") + ".sqlite")) { }
+
+        StandIn(string file) : base("SqlServer", file)
         {
-            int port = FreePort();
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/SqlServer/bin/SqlServer.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine(); // written once it listens
-            ConnectionString = "Server=127.0.0.1," + port + ";Database=CalrefenDB;User ID=calrefen;Password=calrefen;Encrypt=False";
+            this.file = file;
+            ConnectionString = "Server=127.0.0.1," + Port + ";Database=CalrefenDB;User ID=calrefen;Password=calrefen;Encrypt=False";
         }
 
-        public static int FreePort()
+        public override void Dispose()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        public void Dispose()
-        {
-            server.Kill();
-            server.WaitForExit();
+            base.Dispose();
             File.Delete(file);
         }
     }

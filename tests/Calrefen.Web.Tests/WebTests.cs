@@ -16,28 +16,22 @@ using ZenreTec;
 namespace Calrefen.Web.Tests
 {
     /// <summary>The sites' stand-in on a free port with a new data folder, once for the class.</summary>
-    public sealed class Sites : IDisposable
+    public sealed class Sites : Calrefen.Tests.StandInServer
     {
-        public readonly string Data = Path.Combine(Path.GetTempPath(), "CalrefenWeb-" + Guid.NewGuid().ToString("N"));
+        public readonly string Data;
         public readonly string Url;
-        readonly Process server;
 
-        public Sites()
+        public Sites() : this(Path.Combine(Path.GetTempPath(), "CalrefenWeb-" + Guid.NewGuid().ToString("N"))) { }
+
+        Sites(string data) : base("Sites", data)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/Sites/bin/Sites.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + Data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine(); // written once it listens
-            Url = "http://127.0.0.1:" + port;
+            Data = data;
+            Url = "http://127.0.0.1:" + Port;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            server.Kill();
-            server.WaitForExit();
+            base.Dispose();
             Directory.Delete(Data, true);
         }
     }
