@@ -74,8 +74,8 @@ namespace ZenreTec
         /// </summary>
         private void extractMRZInfo(int nblines)
         {
-            // If the length checks fail, both MRZ_info and checksum keep the values they had from
-            // an earlier call.
+            // If the length checks fail, MRZ_info and checksum stay unset (null and false), since
+            // each read makes a new MRZ object.
             if (nblines == 3)
             {
                 if (line1.Length > 14 && line2.Length > 14)

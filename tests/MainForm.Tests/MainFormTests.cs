@@ -325,7 +325,7 @@ namespace MainFormTests
         [Theory]
         [InlineData("M", 0, "15.03.1985", "Erkek")]
         [InlineData("F", 1, "15.03.1985", "K")]
-        [InlineData("P", 2, "15.03.1985", "PASSPORT")]
+        [InlineData("P", 2, "15.03.1985", "Pasaport")]
         [InlineData("M", 1, "child", "Çocuk")]
         [InlineData("V", 0, "15.03.1985", "V")]
         public void ConvertTextFormat_ChoosesTheFormByIndexAndTheChildValueUnderAge(string code, int index, string birthDate, string expected)
@@ -351,8 +351,8 @@ namespace MainFormTests
         [InlineData("1", "Siralama1", "TUR", "P<", 0, true, "1")]
         [InlineData("1", "Siralama3", "TUR", "P<", 0, true, "3")]
         [InlineData("1", "Siralama3", "TUR", "P<", 0, false, "-")]
-        [InlineData("2", "Siralama3", "TC", "P<", 0, true, "1")]
-        [InlineData("2", "Siralama1", "TUR", "P<", 0, true, "2")]
+        [InlineData("2", "Siralama3", "TUR", "I<", 0, true, "1")]
+        [InlineData("2", "Siralama1", "DEU", "P<", 0, true, "2")]
         [InlineData("3", "Siralama1", "TUR", "I<", 0, true, "2")]
         [InlineData("3", "Siralama2", "TUR", "P<", 0, true, "1")]
         [InlineData("3", "Siralama1", "TUR", "I<", 3, false, "3")]
@@ -361,7 +361,8 @@ namespace MainFormTests
         {
             Settings.Settings_SiralamaKosul = kosul;
             Settings.Settings_ActiveSort = activeSort;
-            Information.NationalityDefault = nationality;
+            // The nationality as the program sets it from the MRZ code: Uyruklar.ini's Format2.
+            Information.NationalityDefault = (string)Call("convertNationalityFormat", nationality, "Format2");
             Information.MRZData = mrz;
             Get<ZenreTec.ToggleSwitch.ToggleSwitch>("toggleSwitch1").Checked = directTransfer;
             Orders();
