@@ -70,10 +70,13 @@ namespace ZenreTec
         private static bool _received;
 
         /// <summary>
-        /// Forces a garbage collection. It does not close the serial port or the card connection.
+        /// Closes the serial port and the chip, then forces a garbage collection.
         /// </summary>
         public void Dispose()
         {
+            _com.Close();
+            if (ElyObject != null)
+                ElyObject.disconnect();
             System.GC.Collect();
             System.GC.SuppressFinalize(this);
         }
@@ -246,7 +249,7 @@ namespace ZenreTec
             {
             }
 
-            var ATR_String = toHexaString(pbATR);
+            var ATR_String = sonuc;
 
             return sonuc;
         }
@@ -597,6 +600,8 @@ namespace ZenreTec
                 }
                 catch
                 {
+                    if (ElyObject != null)
+                        ElyObject.disconnect();
                     Information.RfIdError = false;
                     continue;
                 }
@@ -629,6 +634,7 @@ namespace ZenreTec
         }
         public void _Id_Irfd_Oku(string data, string mrzinfo)
         {
+            P_FullDogumTarihi = null;
             Img = null;
             P_Adi = null;
             P_Soyadi = null;
@@ -649,6 +655,12 @@ namespace ZenreTec
             P_Vt_Gun = null;
             P_Vt_Ay = null;
             P_Vt_Yil = null;
+            P_Gt_Gun = null;
+            P_Gt_Ay = null;
+            P_Gt_Yil = null;
+            P_Dt_Gun = null;
+            P_Dt_Ay = null;
+            P_Dt_Yil = null;
 
             m_readerList = new ArrayList();
             m_iResMan = new ElySCardDotNet.SCardManager();
@@ -753,6 +765,8 @@ namespace ZenreTec
             }
             catch
             {
+                if (ElyObject != null)
+                    ElyObject.disconnect();
                 Information.RfIdError = false;
             }
         }
@@ -1202,13 +1216,13 @@ namespace ZenreTec
             string[] aray;
             aray = birinci.Split(new string[] { "<<" }, StringSplitOptions.None);
             // The document number is taken as the first 9 characters after the first "<<" on line
-            // 1.
+            // 1, or from offset 5 when the number follows the state with no "<<" ("IDDEU...").
             if (aray[1] != "")//PasaportNo
             {
                 P_PasaportNo = aray[1].Substring(0, 9);
             }
             else
-                P_PasaportNo = aray[1].Substring(5, aray[0].Length - 5);
+                P_PasaportNo = aray[0].Substring(5, 9);
 
             string[] aray1;
             aray1 = ikinci.Split(new string[] { "<<" }, StringSplitOptions.None);
@@ -1287,12 +1301,10 @@ namespace ZenreTec
             }
         }
         /// <summary>
-        /// This creates a new, never-opened port object and closes that one. It is not the instance
-        /// opened by Connect.
+        /// Closes the port that Connect opened.
         /// </summary>
         public void Disconnect(string port_name)
         {
-            _com = new SerialPort(port_name, 9600, Parity.None, 8);
             _com.Close();
             _com.DtrEnable = false;
         }
@@ -1476,14 +1488,15 @@ namespace ZenreTec
             // 'V' with a zero-length payload asks the device for its version string. The reply is
             // parsed by ReadMRZ through the DataReceived handler.
             byte[] wr_cmd = { (byte)'V', 0, 0 };
-            _com.DiscardInBuffer();
-            _com.Write(wr_cmd, 0, 3);
             lock (_locker)
             {
-                // The fields are reset inside the lock, and the reply is expected through the same
-                // lock. If no reply arrives within 1000 ms, the method returns "".
+                // The fields are reset inside the lock before the request goes out, and the reply
+                // is expected through the same lock. If no reply arrives within 1000 ms, the
+                // method returns "".
                 _version = "";
                 _received = false;
+                _com.DiscardInBuffer();
+                _com.Write(wr_cmd, 0, 3);
                 Debug.WriteLine("Begin");
 
                 // The loop guards against waking before any message has been received.
@@ -1500,11 +1513,11 @@ namespace ZenreTec
         public string GetNnaVersion()
         {
             byte[] wr_cmd = { (byte)'W', 0, 0 };
-            _com.DiscardInBuffer();
-            _com.Write(wr_cmd, 0, 3);
             lock (_locker)
             {
                 _nna = "";
+                _com.DiscardInBuffer();
+                _com.Write(wr_cmd, 0, 3);
                 // This waits once for up to 500 ms and does not check _received. On a timeout it
                 // returns whatever _nna holds, which is "" unless a 'W' reply arrived.
                 Monitor.Wait(_locker, 500);

@@ -227,12 +227,12 @@ namespace ZenreTec
                 // absent.
                 if (Settings.Settings_AutoStart == "1")
                 {
-                    RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+                    using RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
                     rk.SetValue(@"Calrefen Pasaport", "\"" + Application.ExecutablePath + "\"");
                 }
                 else
                 {
-                    RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+                    using RegistryKey rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
                     rk.DeleteValue("Calrefen Pasaport", false);
                 }
                 #endregion
@@ -390,7 +390,7 @@ namespace ZenreTec
             {
                 name = (device["Name"]).ToString();
 
-                if (name.Contains(checkCalrefen) || name.Contains("USB Seri Cihaz") || name.Contains("USB Serial") || name.Contains(Settings.Settings_ComportName))
+                if (name.Contains(checkCalrefen) || name.Contains("USB Seri Cihaz") || name.Contains("USB Serial") || (Settings.Settings_ComportName != "" && name.Contains(Settings.Settings_ComportName)))
                 {
                     if (name.Contains("(COM"))
                     {
@@ -718,12 +718,11 @@ namespace ZenreTec
                                 // Tabs become spaces and line breaks are removed so a multi-line
                                 // address does not trigger field jumps or Enter in the target.
                                 // Double spaces are then collapsed repeatedly: "a    b" becomes "a
-                                // b" and then "a b". IndexOf > 0 ignores a double space at
-                                // position 0. The cleaned text is written back to
-                                // Information.Address.
+                                // b" and then "a b", wherever they stand. The cleaned text is
+                                // written back to Information.Address.
                                 string en = sInput.Replace("\t", " ").Replace("\n", "").Replace("\r", "");
 
-                                while (en.IndexOf("  ") > 0)
+                                while (en.IndexOf("  ") >= 0)
                                 {
                                     en = en.Replace("  ", " ");
                                 }

@@ -16,9 +16,12 @@ namespace ZenreTec
         {
             // The MRZ lines print in an OCR typeface loaded from the file at OCRfontDir;
             // Families[0] is the first family that file provides.
-            PrivateFontCollection pfc = new PrivateFontCollection();
+            using PrivateFontCollection pfc = new PrivateFontCollection();
             pfc.AddFontFile(OCRfontDir);
-            Font printfont = new Font(pfc.Families[0], 10);
+            using Font printfont = new Font(pfc.Families[0], 10);
+            using Font headingFont = new Font("Arial", 9, FontStyle.Bold);
+            using Font typeFont = new Font("Arial", 8, FontStyle.Underline);
+            using Font imageFont = new Font("Arial", 8, FontStyle.Bold);
 
             // This font is only for labels. Each value below is drawn 13 units lower than its
             // label, for example 150 becomes 163.
@@ -30,37 +33,37 @@ namespace ZenreTec
                 // separator.
                 if ((Caches.Information.NationalityDefault == "TUR") || (Caches.Information.NationalityDefault == "TC") || (Caches.Information.NationalityDefault == "TR"))
                 {
-                    if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    if ((Caches.Information.MRZData ?? "").StartsWith("I"))
                     {
                         e.Graphics.DrawRectangle(blackPen, rectKimlikCerceve);
                         e.Graphics.DrawLine(thinPen, 128, 393, 628, 393);
-                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ KİMLİK KARTI / REPUBLIC OF TURKEY", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ KİMLİK KARTI / REPUBLIC OF TURKEY", headingFont, Brushes.Gray, 185, 110);
                     }
                     else
                     {
                         e.Graphics.DrawRectangle(blackPen, rectPasaportCerceve);
                         e.Graphics.DrawLine(thinPen, 123, 393, 624, 393);
-                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ PASAPORTU / REPUBLIC OF TURKEY", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                        e.Graphics.DrawString("TÜRKİYE CUMHURİYETİ PASAPORTU / REPUBLIC OF TURKEY", headingFont, Brushes.Gray, 185, 110);
                     }
                 }
                 else
                 {
-                    if (Caches.Information.MRZData.Substring(0, 1) == "I")
+                    if ((Caches.Information.MRZData ?? "").StartsWith("I"))
                     {
                         e.Graphics.DrawRectangle(blackPen, rectKimlikCerceve);
-                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " KİMLİK KARTI / ID CARD", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " KİMLİK KARTI / ID CARD", headingFont, Brushes.Gray, 185, 110);
                     }
                     else
                     {
                         e.Graphics.DrawRectangle(blackPen, rectPasaportCerceve);
-                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " PASAPORTU / PASSPORT", new Font("Arial", 9, FontStyle.Bold), Brushes.Gray, 185, 110);
+                        e.Graphics.DrawString(Caches.Information.NationalityFullName + " PASAPORTU / PASSPORT", headingFont, Brushes.Gray, 185, 110);
                     }
                 }
-                if (Caches.Information.MRZData.Substring(0, 1) == "I")
-                    e.Graphics.DrawString("KİMLİK / ID CARD", new Font("Arial", 8, FontStyle.Underline), Brushes.Black, 143, 146);
+                if ((Caches.Information.MRZData ?? "").StartsWith("I"))
+                    e.Graphics.DrawString("KİMLİK / ID CARD", typeFont, Brushes.Black, 143, 146);
                 else
-                    e.Graphics.DrawString("PASAPORT / PASSPORT", new Font("Arial", 8, FontStyle.Underline), Brushes.Black, 143, 146);
-                e.Graphics.DrawString("Resim / Image", new Font("Arial", 8, FontStyle.Bold), Brushes.Gray, 170, 250);
+                    e.Graphics.DrawString("PASAPORT / PASSPORT", typeFont, Brushes.Black, 143, 146);
+                e.Graphics.DrawString("Resim / Image", imageFont, Brushes.Gray, 170, 250);
 
                 // Start to draw doc programme
                 e.Graphics.DrawString("Türü / Type", font, Brushes.Black, 300, 150);
@@ -104,7 +107,7 @@ namespace ZenreTec
                 e.Graphics.DrawString(this.txtValidityDate.Text, font, Brushes.Black, 300, 343);
                 e.Graphics.DrawString(this.txtAddress.Text, font, Brushes.Black, 142, 373);
 
-                if (Caches.Information.MRZData != null)
+                if (!string.IsNullOrEmpty(Caches.Information.MRZData))
                 {
                     // The first MRZ character decides the layout: "I" means an ID card, and any
                     // other value is printed as a passport.
@@ -199,7 +202,14 @@ namespace ZenreTec
         {
             if (!Settings.SqlConnected)
                 return;
-            dgvCSV.DataSource = DtManager.GetInformations();
+            try
+            {
+                dgvCSV.DataSource = DtManager.GetInformations();
+            }
+            catch (Exception ex)
+            {
+                Error("Hata - \n" + ex.Message, true);
+            }
             // Only Status is saved back (UpdateStatus), so only Status can be edited.
             foreach (DataGridViewColumn column in dgvCSV.Columns)
                 column.ReadOnly = column.DataPropertyName != "Status";

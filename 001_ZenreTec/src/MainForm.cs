@@ -250,18 +250,19 @@ namespace ZenreTec
             this.Invoke(new DelegateRunProgressBar(runProgressBar), new object[] { "reading" });
             string[] mrzParser = null;
             // From a worker thread, the whole method runs again on the UI thread and this call
-            // returns. If Invoke throws, the exception is swallowed and parsing continues on the
-            // calling thread.
+            // returns. If Invoke throws, the error is shown and the scan is not processed again on
+            // the calling thread.
             if (this.InvokeRequired)
             {
                 try
                 {
                     this.Invoke(m_delegateReadMRZ, new object[] { mrz });
-                    return;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Error("Hata \n" + ex.StackTrace, true);
                 }
+                return;
             }
 
             // The MRZ lines arrive separated by CRLF. Index 0 is the first line. Lines 1 and 2
@@ -523,7 +524,7 @@ namespace ZenreTec
                         Information.ValidityDateYear = parseDate(DateTime.Parse(KM.GecerlilikTarihi()), "yy");
                     }
                     else
-                        Information.IssuedDate = "NA";
+                        Information.ValidityDate = "NA";
                     // Recomputed because BirthDate may have just been replaced by the full date
                     // from the chip.
                     Information.Age = convertAgeFormat(Information.BirthDate, Settings.AGE);

@@ -98,6 +98,7 @@ namespace Calrefen.Diyanet.Tests
         {
             Assert.True(btnDiyanet.Visible);
             Assert.Equal("umre.acente", Information.Cache_Kullanici.K_ADI);
+            Assert.StartsWith("https://", ZenreTec.Diyanet.Url.Login());
 
             btnDiyanet.PerformClick();
 

@@ -45,15 +45,20 @@ namespace CalrefenPasaport.Tests
         [InlineData(IdCard, true, "DEMIR|AYSE|A01B23456|12345678901|İZMİR||20.07.2021|20/07/31|2021||True")]
         [InlineData("P<TURYILMAZ<<AHMET<<<<<<<<<<<<<<<<<<<<<<<<<<\r\nU123456794TUR8503150M300101912345678901<<<02\r\n", false, "||||||||||False")]
         [InlineData("I<TURA01B234576<12345678901<<<\r\n9007208F3107209TUR<<<<<<<<<<<0\r\nDEMIR<<AYSE<<<<<<<<<<<<<<<<<<<\r\n", false, "||||||||||False")]
-        public void ChipRead_OpensOnlyWithTheDocumentsKey(string mrz, bool opened, string fields)
+        // Nothing of a document read before stays.
+        [InlineData(IdCard, true, "DEMIR|AYSE|A01B23456|12345678901|İZMİR||20.07.2021|20/07/31|2021||True", Passport)]
+        public void ChipRead_OpensOnlyWithTheDocumentsKey(string mrz, bool opened, string fields, string before = null)
         {
             var km = new Calrefen(null);
-            string[] lines = Regex.Split(mrz, "\r\n");
-            string mrzInfo = new MRZ(mrz).MRZ_info;
-            if (mrz.StartsWith("P"))
-                km._Pasaport_Irfd_Oku(lines[0] + lines[1], mrzInfo);
-            else
-                km._Id_Irfd_Oku(lines[0] + lines[1] + lines[2], mrzInfo);
+            foreach (string document in new[] { before, mrz }.Where(d => d != null))
+            {
+                string[] lines = Regex.Split(document, "\r\n");
+                string mrzInfo = new MRZ(document).MRZ_info;
+                if (document.StartsWith("P"))
+                    km._Pasaport_Irfd_Oku(lines[0] + lines[1], mrzInfo);
+                else
+                    km._Id_Irfd_Oku(lines[0] + lines[1] + lines[2], mrzInfo);
+            }
 
             Assert.Equal(opened, Information.RfIdError);
             Assert.Equal(fields, string.Join("|", km.Soyadi(), km.Adi(), km.PasaportNo(), km.VatandaslikNo(), km.DogumYeri(), km.FullDogumTarihi(), km.VerilisTarihi(), km.GecerlilikTarihi(), km.Vt_Yil(), km.Gt_Yil(), km.Resim() != null));

@@ -203,17 +203,25 @@ namespace MainFormTests
         [Fact]
         public void C7_Print_PageHasTheFrameThePhotoAndTheValues()
         {
-            Read(Passport);
             string file = Path.Combine(Tmp, "baski.png");
-            using (var page = new Bitmap(850, 1100))
+            Action print = () =>
             {
-                using (var g = Graphics.FromImage(page))
+                using (var page = new Bitmap(850, 1100))
                 {
-                    g.Clear(Color.White);
-                    Call("printDocument1_PrintPage", this, new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null));
+                    using (var g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        Call("printDocument1_PrintPage", this, new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null));
+                    }
+                    Directory.CreateDirectory(Tmp);
+                    page.Save(file);
                 }
-                page.Save(file);
-            }
+            };
+            // Before any read (no MRZ yet) the empty form prints.
+            Information.MRZData = null;
+            print();
+            Read(Passport);
+            print();
 
             using (var page = new Bitmap(file))
             {

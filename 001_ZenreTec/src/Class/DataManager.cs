@@ -103,7 +103,7 @@ namespace ZenreTec.Class
                         catch (Exception ex)
                         {
                             cn.Close();
-                            return null;
+                            throw ex;
                         }
                     }
                 }

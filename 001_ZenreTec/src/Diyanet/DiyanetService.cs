@@ -10,13 +10,13 @@ namespace ZenreTec.Diyanet
     {
         public static string Login()
         {
-            string url = $"http://hac.diyanet.gov.tr/UApiYayin/api/KULLANICILARs/{Settings.DIYANET_KURUM_KODU}|{Settings.DIYANET_USERNAME}|{Settings.DIYANET_PASSWORD}";
+            string url = $"https://hac.diyanet.gov.tr/UApiYayin/api/KULLANICILARs/{Settings.DIYANET_KURUM_KODU}|{Settings.DIYANET_USERNAME}|{Settings.DIYANET_PASSWORD}";
             return url;
         }
 
         public static string CheckNationalityNo(string nationalityNo)
         {
-            string url = $"http://hac.diyanet.gov.tr/UApiYayin/api/DIB_TUR_DETAYs/d1|{nationalityNo}|{Settings.API_KEY}";
+            string url = $"https://hac.diyanet.gov.tr/UApiYayin/api/DIB_TUR_DETAYs/d1|{nationalityNo}|{Settings.API_KEY}";
             return url;
         }
 
