@@ -32,7 +32,7 @@ namespace Hid2SerManager
         private System.Windows.Forms.Panel pnlAddSettings2;
         private System.Windows.Forms.Panel pnlAddSettings3;
         private System.Windows.Forms.Panel pnlAddSettings4;
-        private System.Windows.Forms.Panel[] additionalSettingsPanels = new Panel[6];
+        private System.Windows.Forms.Panel[] additionalSettingsPanels = new Panel[32];
         private Panel pnlAddSettings0;
         private Button btnShowAdditionalSettings;
         private ServiceController scHid2Ser;
@@ -399,6 +399,10 @@ namespace Hid2SerManager
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (!ValidateSettings())
+            {
+                return;
+            }
             btnApply_Click(sender, e);
             Close();
         }
@@ -415,6 +419,7 @@ namespace Hid2SerManager
                 if (scHid2Ser.Status != ServiceControllerStatus.Stopped)
                 {
                     scHid2Ser.Stop();
+                    scHid2Ser.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
                 }
                 ApplySettings();
                 scHid2Ser.Start();
@@ -498,7 +503,7 @@ namespace Hid2SerManager
 
                                 if (scc.ConfiguredPorts.IndexOf(",") > -1)
                                 {
-                                    conf_port += scc.ConfiguredPorts;
+                                    conf_port = scc.ConfiguredPorts;
                                 }
 
                                 this.iniFile["hid2ser"][((int)vcs.Device).ToString()] = conf_port;
@@ -548,6 +553,7 @@ namespace Hid2SerManager
             {
                 MessageBox.Show("Service Hid2Ser does not exist on this machine!", "Aborting Start", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
+                return;
             }
             else
             {

@@ -33,8 +33,8 @@ namespace Hid2SerManager
             iniFile = IniFile.FromFile(System.Environment.GetEnvironmentVariable("windir") + @"\hid2ser.ini");
 
             // Every slot starts out pointing at the shared pnlAddSettingsX, so no slot is ever
-            // null. Only IDs 0 to 5 get a panel of their own, and IDs 6 to 31 all show their
-            // plugin controls on the same panel.
+            // null. Only IDs 0 to 5 get a panel of their own here; IDs 6 to 31 share this one,
+            // except a splitter device, which InitializeSettings gives a panel of its own.
             additionalSettingsPanels = new Panel[maxVCOMs];
             for (int i = 0; i < additionalSettingsPanels.Length; ++i)
                 additionalSettingsPanels[i] = pnlAddSettingsX;
@@ -113,6 +113,9 @@ namespace Hid2SerManager
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (!ValidateSettings())
+                return;
+
             btnApply_Click(sender, e);
 
             Close();
@@ -214,7 +217,7 @@ namespace Hid2SerManager
                     switch (vcomSetting.PluginType)
                     {
                         case PluginTypes.DataStreamConcentrator:
-                            pluginArgs = iniFile[((int)vcomSetting.Device).ToString()]["plugin_args"];
+                            pluginArgs = iniFile[((int)vcomSetting.Device).ToString()]["plugin_args"] ?? "";
                             // Reads whatever the hid2ser key "1" holds at this point. Because
                             // vcomSettings is sorted by device ID, device 1 has already been
                             // rewritten by this loop when a higher ID gets here. Example:
@@ -375,6 +378,11 @@ namespace Hid2SerManager
                                     PluginContainer plugin = new PluginContainer(currentPluginType, scc, pluginFile != "");
                                     plugin.Name = "pcPlugin";
 
+                                    if (additionalSettingsPanels[sectionID] == pnlAddSettingsX)
+                                    {
+                                        additionalSettingsPanels[sectionID] = new Panel() { Dock = DockStyle.Fill, Visible = false };
+                                        gbAddSettings.Controls.Add(additionalSettingsPanels[sectionID]);
+                                    }
                                     additionalSettingsPanels[sectionID].Controls.Add(plugin);
 
                                     break;

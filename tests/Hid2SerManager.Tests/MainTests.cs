@@ -15,7 +15,7 @@ namespace Hid2SerManager.Tests
     public class MainTests : IDisposable
     {
         readonly string windir = Path.Combine(Path.GetTempPath(), "h2s-" + Guid.NewGuid().ToString("N"));
-        readonly Main form;
+        Main form;
         readonly List<string> boxes = new List<string>();
         readonly Timer boxCloser = new Timer { Interval = 50 };
         Action onBox = () => { };
@@ -62,6 +62,18 @@ namespace Hid2SerManager.Tests
         string StatusFile { get { return Path.Combine(windir, "Hid2Ser.status"); } }
         string Status() { return File.ReadAllText(StatusFile).Trim(); }
         void Click(string button) { Field<Button>(button).PerformClick(); }
+
+        /// <summary>Edits hid2ser.ini and opens Main on it again.</summary>
+        void Reopen(Action<IniFile> edit)
+        {
+            IniFile ini = Ini();
+            edit(ini);
+            ini.Save(Path.Combine(windir, "hid2ser.ini"));
+            form.Dispose();
+            form = new Main();
+            form.Show();
+            Pump(300);
+        }
 
         [Fact]
         public void H1_Start_ListsDevicesSortedById_AndShowsServiceStatus()
@@ -133,6 +145,15 @@ namespace Hid2SerManager.Tests
         }
 
         [Fact]
+        public void Ok_WithADuplicatePort_ShowsTheError_AndKeepsTheFormOpen()
+        {
+            Row(1).ComPort = "COM26";
+            Click("btnOk");
+            Assert.Equal(new[] { "COM26 cannot be selected multiple times!" }, boxes);
+            Assert.True(!form.IsDisposed && form.Visible);
+        }
+
+        [Fact]
         public void Apply_DeactivatedDevice_LosesItsPortKey_AndTheSerialGunItsCreateAlways()
         {
             Row(4).Activated = false;
@@ -152,6 +173,16 @@ namespace Hid2SerManager.Tests
             Assert.Equal("a=1;out_port=COM11;b=2", Ini()["2"]["plugin_args"]);
         }
 
+        [Fact]
+        public void Apply_ConcentratorWithoutPluginArgs_Saves()
+        {
+            Reopen(ini => ini["2"].DeleteKey("plugin_args"));
+            Row(1).ComPort = "COM11";
+            Click("btnApply");
+            Assert.Equal("COM11", Ini()["hid2ser"]["1"]);
+            Assert.Equal("Running", Status());
+        }
+
         [Theory]
         [InlineData(true, "COM8,COM18,COM19", "COM8,COM18,COM19", "DataStreamSplitter.dll", "copy")]
         [InlineData(true, "COM8", "", "DataStreamSplitter.dll", "copy")]
@@ -164,6 +195,23 @@ namespace Hid2SerManager.Tests
             Click("btnApply");
             IniFile ini = Ini();
             Assert.Equal(new[] { hid2serKey, plugin, pluginArgs }, new[] { ini["hid2ser"]["0"], ini["0"]["plugin"], ini["0"]["plugin_args"] });
+        }
+
+        [Fact]
+        public void Apply_TwoSplittersAbove5_EachKeepsItsOwnPlugin()
+        {
+            Reopen(ini =>
+            {
+                foreach (string id in new[] { "7", "8" })
+                {
+                    ini["hid2ser"][id] = "COM4" + id + ",COM5" + id;
+                    ini[id]["plugin_type"] = "DataStreamSplitter";
+                    ini[id]["plugin"] = id + ".dll";
+                }
+            });
+            Click("btnApply");
+            IniFile saved = Ini();
+            Assert.Equal(new[] { "COM48,COM58", "8.dll" }, new[] { saved["hid2ser"]["8"], saved["8"]["plugin"] });
         }
     }
 }
