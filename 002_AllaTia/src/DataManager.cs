@@ -263,7 +263,7 @@ namespace AllaTia
         {
             try
             {
-                Ping myPing = new Ping();
+                using Ping myPing = new Ping();
                 String host = "google.com";
                 // A 32-byte all-zero payload; only the reply status is inspected, never the echoed
                 // data.
