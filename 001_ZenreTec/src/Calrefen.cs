@@ -249,8 +249,6 @@ namespace ZenreTec
             {
             }
 
-            var ATR_String = sonuc;
-
             return sonuc;
         }
 
@@ -289,7 +287,6 @@ namespace ZenreTec
             try
             {
 
-                int uzunluk = data.Length;
                 String VizeKod = data.Substring(0, 44);
                 String VizeKod2 = data.Substring(44, 44);
 
@@ -329,11 +326,6 @@ namespace ZenreTec
                 P_Gt_Ay = VizeKod2.Substring(23, 2);
                 P_Gt_Gun = VizeKod2.Substring(25, 2);
                 P_Gt_Yil = VizeKod2.Substring(21, 2);
-
-                string[] Kimlik_Bilgileri = VizeKod2.Split(new string[] { "<<" }, StringSplitOptions.None);
-
-
-
 
             }
             catch { }
@@ -424,16 +416,11 @@ namespace ZenreTec
                     P_Baslangic_Tarihi = VizeKod2.Substring(32, 4);
                 }
 
-                string[] Kimlik_Bilgileri = VizeKod2.Split(new string[] { "<<" }, StringSplitOptions.None);
-
-
-
-
             }
             catch { }
         }
 
-        public void _Pasaport_Irfd_Oku(string data, string mrzinfo)
+        public void _Pasaport_Rfid_Oku(string data, string mrzinfo)
         {
             P_FullDogumTarihi = null;
             Img = null;
@@ -478,10 +465,9 @@ namespace ZenreTec
                             m_reader = r;
                             break;
                         }
-                        bool isFirst = false;
                     }
 
-                    string ATR = connect(m_reader);
+                    connect(m_reader);
 
                     ElyObject = new ElyMRTDDotNet.ElyMRTDDotNet();
 
@@ -545,7 +531,7 @@ namespace ZenreTec
                         P_GecerlilikTarihi = ElyObject.getValidityDate();
                         P_VatandaslikNo = ElyObject.getPersonalNumber();
                         P_DogumYeri = ElyObject.getBirthPlace();
-                        // Newlines are removed from the residence field here only. _Id_Irfd_Oku
+                        // Newlines are removed from the residence field here only. _Id_Rfid_Oku
                         // keeps them.
                         P_Adres = ElyObject.getResidence().Replace("\n", "");
                         P_Meslek = ElyObject.getProfession();
@@ -574,7 +560,6 @@ namespace ZenreTec
                         //--Gt--
                         if (ElyObject.getValidityDate() != null && ElyObject.getValidityDate() != "NA")
                         {
-                            string tarih = ElyObject.getValidityDate();
                             P_Gt_Ay = ElyObject.getValidityDate().Substring(3, 2);
                             P_Gt_Gun = ElyObject.getValidityDate().Substring(0, 2);
                             // The validity year takes only 2 characters at index 6, unlike the 4
@@ -591,7 +576,6 @@ namespace ZenreTec
                     {
                         throw;
                     }
-                    bool Flag = false;
                     ElyObject.disconnect();
                     // true marks a successful chip read. The catch below sets false when the
                     // attempt failed.
@@ -632,7 +616,7 @@ namespace ZenreTec
             P_Vt_Ay = null;
             P_Vt_Yil = null;
         }
-        public void _Id_Irfd_Oku(string data, string mrzinfo)
+        public void _Id_Rfid_Oku(string data, string mrzinfo)
         {
             P_FullDogumTarihi = null;
             Img = null;
@@ -666,7 +650,7 @@ namespace ZenreTec
             m_iResMan = new ElySCardDotNet.SCardManager();
             m_iResMan.EstablishContext(ElySCardDotNet.SCOPE.User);
             // This method makes one attempt only, with no retry loop like the one in
-            // _Pasaport_Irfd_Oku.
+            // _Pasaport_Rfid_Oku.
             try
             {
                 if (m_iResMan != null)
@@ -677,10 +661,9 @@ namespace ZenreTec
                         m_reader = r;
                         break;
                     }
-                    bool isFirst = false;
                 }
 
-                string ATR = connect(m_reader);
+                connect(m_reader);
 
                 ElyObject = new ElyMRTDDotNet.ElyMRTDDotNet();
 
@@ -759,7 +742,6 @@ namespace ZenreTec
 
                 System.GC.Collect();
 
-                bool Flag = false;
                 ElyObject.disconnect();
                 Information.RfIdError = true;
             }
@@ -878,7 +860,7 @@ namespace ZenreTec
                 }
                 else
                 {
-                    P_VatandaslikNo = P_VatandaslikNo = "";
+                    P_VatandaslikNo = "";
                 }
 
             }
@@ -1342,10 +1324,10 @@ namespace ZenreTec
                     // kept, and everything from the ETX onward is cut off on the next line. If
                     // there is no STX, the index [1] throws, the catch swallows it, and the
                     // partial data is still passed on.
-                    string mrz_1 = mrz_data.Split('\x02')[1].ToString() + mrz_data.Split('\x03')[0].ToString();
-                    mrz_data = mrz_1.Split('\x03')[0].ToString();
-                    mrz_data = mrz_data.ToString().Replace("\r", "\r\n");
-                    mrz_data = mrz_data.ToString().Replace("*", "");
+                    string mrz_1 = mrz_data.Split('\x02')[1] + mrz_data.Split('\x03')[0];
+                    mrz_data = mrz_1.Split('\x03')[0];
+                    mrz_data = mrz_data.Replace("\r", "\r\n");
+                    mrz_data = mrz_data.Replace("*", "");
                 }
                 catch (Exception ex)
                 { }
@@ -1390,7 +1372,7 @@ namespace ZenreTec
                     // Bytes 1 and 2 of the header form a big-endian 16-bit payload length, so 0x00
                     // 0x2C gives 44 and 0x01 0x00 gives 256. The largest accepted length is 256,
                     // because anything above buf.Length throws before the read.
-                    contentLen = ((int)(buf[1]) << 8) | ((int)buf[2]);
+                    contentLen = (buf[1] << 8) | buf[2];
                     if (contentLen > 0)
                     {
                         if (contentLen > buf.Length)
@@ -1414,7 +1396,7 @@ namespace ZenreTec
                     // 'I' carries MRZ text and is the only type appended to the return value. 'V'
                     // and 'W' fill _version and _nna for GetVersion and GetNnaVersion. Any other
                     // type is read and then dropped.
-                    switch ((char)msgType)
+                    switch (msgType)
                     {
                         case 'I':
                             sb.Append(Encoding.ASCII.GetString(buf, 0, contentLen));

@@ -166,7 +166,7 @@ namespace ZenreTec
         {
             if (string.IsNullOrEmpty(code))
                 return "";
-            string value = NationaliyIni.IniReadValue(code, format);
+            string value = NationalityIni.IniReadValue(code, format);
             return value == "" ? code : value;
         }
 
@@ -412,12 +412,12 @@ namespace ZenreTec
             KeyboardListener.UniversalKeyEventArgs tus = e as KeyboardListener.UniversalKeyEventArgs;
             if (tus == null)
                 return;
-            if (tus.m_Msg == 257)
+            if (tus.m_Msg == KeyboardListener.WM_KEYUP)
             {
                 keyPressed = false;
                 return;
             }
-            if (tus.m_Msg != 256 || keyPressed)
+            if (tus.m_Msg != KeyboardListener.WM_KEYDOWN || keyPressed)
                 return;
             string key = tus.m_Key.ToString();
             if (key == Settings.Settings_KeyboardButton)

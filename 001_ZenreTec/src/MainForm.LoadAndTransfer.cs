@@ -46,7 +46,6 @@ namespace ZenreTec
             trayMenu.MenuItems.Add(1, new System.Windows.Forms.MenuItem("Kapat", closeApp));
 
             notifyIcon1.ContextMenu = trayMenu;
-            System.Reflection.AssemblyName MyAssemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName();
             try
             {
                 //MainForm Load sırasında WinForm.ini'den DefaultPort, Movement ve Language bilgisi okutulur
@@ -200,7 +199,6 @@ namespace ZenreTec
                     tabPageMain.Text = rs.GetString("tabControl1", culture);
                     tabPageCSV.Text = rs.GetString("tabPageCSV", culture);
                     tabDestek.Text = rs.GetString("tabDestek", culture);
-                    tabDestek.Text = rs.GetString("tabDestek", culture);
                     this.Text = rs.GetString("MainForm", culture);
                     label9.Text = rs.GetString("label9", culture);
                     label5.Text = rs.GetString("label5", culture);
@@ -266,7 +264,7 @@ namespace ZenreTec
             #endregion
 
             CountriesIni = new IniFile(Application.StartupPath + @"\Resources\Ulkeler.ini");
-            NationaliyIni = new IniFile(Application.StartupPath + @"\Resources\Uyruklar.ini");
+            NationalityIni = new IniFile(Application.StartupPath + @"\Resources\Uyruklar.ini");
 
             if (Settings.Settings_Device == "Masaustu" || Settings.Settings_Device == "Mini_SerialPort")
                 LocationLabelTextbox("Masaustu");
@@ -394,10 +392,7 @@ namespace ZenreTec
                 {
                     if (name.Contains("(COM"))
                     {
-                        string fullname = name.ToString();
-                        string[] arr = fullname.Split('(', ')');
-                        string part = arr[1];
-                        comPort = part;
+                        comPort = name.Split('(', ')')[1];
                     }
                     else
                     {
@@ -408,7 +403,7 @@ namespace ZenreTec
                 }
             }
 
-            return comPort; ;
+            return comPort;
         }
         /// <summary>
         /// Title-cases a value only when Settings_FirstCharUpper is "1". Turkish characters are
@@ -421,11 +416,9 @@ namespace ZenreTec
             {
                 if (Settings.Settings_FirstCharUpper != "1") return str;
 
-                string input = str;
                 TextInfo myTI = new CultureInfo("en-US", false).TextInfo;
 
-                input = input.ToLower();
-                return myTI.ToTitleCase(replaceTurkishChars(input));
+                return myTI.ToTitleCase(replaceTurkishChars(str.ToLower()));
             }
             catch
             {
@@ -448,7 +441,6 @@ namespace ZenreTec
             {
                 return;
             }
-            int deley = Convert.ToInt32("100");
             string myString = Settings.Sorting_Sort1;
 
             switch (Settings.Settings_ActiveSort)
@@ -464,7 +456,7 @@ namespace ZenreTec
                     break;
             }
 
-            String[] spearator = { "-" };
+            String[] separator = { "-" };
 
             try
             {
@@ -546,11 +538,11 @@ namespace ZenreTec
                 // Order strings are tokens separated by "-", for example
                 // "{AD}-{TAB}-{SOYAD}-{ENTER}". Each token is handled in sequence, so the token
                 // order is the field order on the target screen.
-                myArray = myString.Split(spearator, StringSplitOptions.None);
+                myArray = myString.Split(separator, StringSplitOptions.None);
 
                 for (int i = 0; i < myArray.Length; i++)
                 {
-                    switch (myArray[i].ToString())
+                    switch (myArray[i])
                     {
                         #region Name
                         case "{AD}":
@@ -714,13 +706,12 @@ namespace ZenreTec
                         case "{ADRES}":
                             if (Information.Address != null)
                             {
-                                string sInput = Information.Address;
                                 // Tabs become spaces and line breaks are removed so a multi-line
                                 // address does not trigger field jumps or Enter in the target.
                                 // Double spaces are then collapsed repeatedly: "a    b" becomes "a
                                 // b" and then "a b", wherever they stand. The cleaned text is
                                 // written back to Information.Address.
-                                string en = sInput.Replace("\t", " ").Replace("\n", "").Replace("\r", "");
+                                string en = Information.Address.Replace("\t", " ").Replace("\n", "").Replace("\r", "");
 
                                 while (en.IndexOf("  ") >= 0)
                                 {
@@ -736,11 +727,11 @@ namespace ZenreTec
                             SendValues(FirstCharUpper(Information.Profession));
                             break;
                         #endregion
-                        #region Tap
+                        #region Tab
                         case "{TAB}":
                             // "{TAB}" and "{ENTER}" are valid SendKeys codes themselves, so the
                             // token is sent unchanged.
-                            SendKeys.SendWait(myArray[i].ToString());
+                            SendKeys.SendWait(myArray[i]);
                             System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
                             break;
                         #endregion
@@ -764,7 +755,7 @@ namespace ZenreTec
                         #endregion
                         #region Enter
                         case "{ENTER}":
-                            SendKeys.SendWait(myArray[i].ToString());
+                            SendKeys.SendWait(myArray[i]);
                             System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
                             break;
                         #endregion
@@ -903,24 +894,24 @@ namespace ZenreTec
                             // the clipboard, [PASTE] sends Ctrl+V, and {ASC[n]} types the
                             // character with code n, for example 65 types "A". A non-number in
                             // BEKLE throws and ends the whole sequence.
-                            if (myArray[i].ToString().Contains("BEKLE["))
+                            if (myArray[i].Contains("BEKLE["))
                             {
-                                Thread.Sleep(Convert.ToInt32(myArray[i].ToString().Replace("{BEKLE[", "").Replace("]}", "")));
+                                Thread.Sleep(Convert.ToInt32(myArray[i].Replace("{BEKLE[", "").Replace("]}", "")));
                             }
-                            else if (myArray[i].ToString().Contains("COPY["))
+                            else if (myArray[i].Contains("COPY["))
                             {
-                                Clipboard.SetText(myArray[i].ToString().Replace("{COPY[", "").Replace("]}", ""));
+                                Clipboard.SetText(myArray[i].Replace("{COPY[", "").Replace("]}", ""));
                             }
-                            else if (myArray[i].ToString().Contains("[PASTE]"))
+                            else if (myArray[i].Contains("[PASTE]"))
                             {
                                 System.Windows.Forms.SendKeys.Send("^{v}");
                                 System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
                             }
-                            else if (myArray[i].ToString().Contains("ASC["))
+                            else if (myArray[i].Contains("ASC["))
                             {
                                 try
                                 {
-                                    int number = Convert.ToInt32(myArray[i].ToString().Replace("{ASC[", "").Replace("]}", ""));
+                                    int number = Convert.ToInt32(myArray[i].Replace("{ASC[", "").Replace("]}", ""));
                                     System.Windows.Forms.SendKeys.Send(Convert.ToChar(number).ToString());
                                     System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
                                 }
@@ -934,7 +925,7 @@ namespace ZenreTec
                                 // Any other token must contain text in brackets, which is sent as
                                 // raw SendKeys syntax. A token without "[" makes index 1 throw,
                                 // which stops the remaining sequence.
-                                SendKeys.Send(myArray[i].ToString().Split('[', ']')[1]);
+                                SendKeys.Send(myArray[i].Split('[', ']')[1]);
                                 
                                 System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
                             }                           
@@ -960,7 +951,7 @@ namespace ZenreTec
             {
                 // SendWait blocks until the target window has processed the keys, and the pause
                 // that follows gives slow target forms time before the next field is typed.
-                SendKeys.SendWait(EscapeSendKeys(Input.ToString()));
+                SendKeys.SendWait(EscapeSendKeys(Input));
                 System.Threading.Thread.Sleep(Convert.ToInt32(Settings.Settings_SuspendTime));
             }
             catch (Exception ex)

@@ -14,10 +14,10 @@ namespace ZenreTec
     {
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // The MRZ lines print in an OCR typeface loaded from the file at OCRfontDir;
+            // The MRZ lines print in an OCR typeface loaded from the file at OCRFontPath;
             // Families[0] is the first family that file provides.
             using PrivateFontCollection pfc = new PrivateFontCollection();
-            pfc.AddFontFile(OCRfontDir);
+            pfc.AddFontFile(OCRFontPath);
             using Font printfont = new Font(pfc.Families[0], 10);
             using Font headingFont = new Font("Arial", 9, FontStyle.Bold);
             using Font typeFont = new Font("Arial", 8, FontStyle.Underline);
@@ -167,7 +167,6 @@ namespace ZenreTec
             docVerilisYeri = "";
             docVerilisTarihi = "";
             docBelgeTuru = "";
-            docKimlikNo = "";
             docTelefon = "";
             docDogumYeri = "";
             docMeslek = "";

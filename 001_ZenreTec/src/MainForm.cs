@@ -21,7 +21,7 @@ namespace ZenreTec
     {
         private ElyMRTDDotNet.ElyMRTDDotNet ElyObject;
         private IniFile CountriesIni;
-        private IniFile NationaliyIni;
+        private IniFile NationalityIni;
         private IniFile SecIni;
         private IWebDriver chromeDriver;
 
@@ -156,7 +156,7 @@ namespace ZenreTec
 
         private string pictureFileName = "";
         private string ErrorLog = "";
-        private string OCRfontDir = Directory.GetCurrentDirectory() + "\\OCRB.ttf";
+        private string OCRFontPath = Directory.GetCurrentDirectory() + "\\OCRB.ttf";
         private Pen blackPen = new Pen(Color.Black, 3f);
         private Pen thinPen = new Pen(Color.Black, 2f);
         private Pen grayPen = new Pen(Color.LightGray, 2f);
@@ -457,15 +457,15 @@ namespace ZenreTec
                 switch (mrzParser[0].Substring(0, 1))
                 {
                     case "P":
-                        KM._Pasaport_Irfd_Oku(mrzParser[0].ToString() + mrzParser[1].ToString(), mrz_info);
+                        KM._Pasaport_Rfid_Oku(mrzParser[0] + mrzParser[1], mrz_info);
                         break;
                     case "I":
                         // A two-line ID passes only two lines. A three-line ID passes all three.
                         if (mrzParser[2] == null || mrzParser[2] == "")
-                            KM._Id_Irfd_Oku(mrzParser[0].ToString().ToString() + mrzParser[1].ToString(), mrz_info);
+                            KM._Id_Rfid_Oku(mrzParser[0] + mrzParser[1], mrz_info);
                         else
                         {
-                            KM._Id_Irfd_Oku(mrzParser[0].ToString() + mrzParser[1].ToString() + mrzParser[2].ToString(), mrz_info);
+                            KM._Id_Rfid_Oku(mrzParser[0] + mrzParser[1] + mrzParser[2], mrz_info);
                         }
                         break;
                 }

@@ -55,9 +55,9 @@ namespace CalrefenPasaport.Tests
                 string[] lines = Regex.Split(document, "\r\n");
                 string mrzInfo = new MRZ(document).MRZ_info;
                 if (document.StartsWith("P"))
-                    km._Pasaport_Irfd_Oku(lines[0] + lines[1], mrzInfo);
+                    km._Pasaport_Rfid_Oku(lines[0] + lines[1], mrzInfo);
                 else
-                    km._Id_Irfd_Oku(lines[0] + lines[1] + lines[2], mrzInfo);
+                    km._Id_Rfid_Oku(lines[0] + lines[1] + lines[2], mrzInfo);
             }
 
             Assert.Equal(opened, Information.RfIdError);

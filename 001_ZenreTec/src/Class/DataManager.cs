@@ -21,9 +21,9 @@ namespace ZenreTec.Class
             }
             try
             {
-                using (SqlConnection x = new SqlConnection(Settings.Settings_ConnectionString))
+                using (SqlConnection cn = new SqlConnection(Settings.Settings_ConnectionString))
                 {
-                    x.Open();
+                    cn.Open();
                     return true;
                 }
             }
@@ -154,7 +154,7 @@ namespace ZenreTec.Class
                     try
                     {
                         cn.Open();
-                        SqlDataReader drw = cmd.ExecuteReader();
+                        cmd.ExecuteReader();
                         return true;
                     }
                     catch
