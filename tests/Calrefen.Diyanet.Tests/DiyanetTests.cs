@@ -94,7 +94,7 @@ namespace Calrefen.Diyanet.Tests
         }
 
         [Fact]
-        public void C10_StartSignsIn_BtnDiyanetSendsTheReadPassportAndPhoto()
+        public void StartSignsIn_BtnDiyanetSendsTheReadPassportAndPhoto()
         {
             Assert.True(btnDiyanet.Visible);
             Assert.Equal("umre.acente", Information.Cache_Kullanici.K_ADI);

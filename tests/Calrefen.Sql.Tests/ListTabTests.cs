@@ -71,7 +71,7 @@ namespace Calrefen.Sql.Tests
         }
 
         [Fact]
-        public void C6_Sql_ReadsAreInsertedAndTheListTabListsSearchesEditsAndDeletesThem()
+        public void Sql_ReadsAreInsertedAndTheListTabListsSearchesEditsAndDeletesThem()
         {
             Assert.Equal("Sql: Connected", Get<Label>("lblYazilim").Text);
             Read("P<TURYILMAZ<<AHMET<<<<<<<<<<<<<<<<<<<<<<<<<<\r\nU123456784TUR8503150M300101912345678901<<<02");

@@ -127,7 +127,7 @@ namespace MainFormTests
     public class JobTests : MainFormTest
     {
         [Fact]
-        public void C1_Start_LoadsSettingsLanguageLayoutAndRunsTheLicenceCheck()
+        public void Start_LoadsSettingsLanguageLayoutAndRunsTheLicenceCheck()
         {
             Assert.False(Form.Visible);
             Assert.True(Get<NotifyIcon>("notifyIcon1").Visible);
@@ -144,7 +144,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C2_Read_PassportFillsTheScreenFromMrzAndChip_AndCopiesTheChosenValues()
+        public void Read_PassportFillsTheScreenFromMrzAndChip_AndCopiesTheChosenValues()
         {
             Settings.Settings_Copy = "Surname,DocumentNumber";
 
@@ -159,7 +159,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C3_Transfer_WalksTheOrderTokensWithTheReadValues()
+        public void Transfer_WalksTheOrderTokensWithTheReadValues()
         {
             Read(Passport);
             Information.Address = "ATATÜRK\tBULVARI   NO:1";
@@ -175,7 +175,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C4_Photo_IsSavedNamedByTheSettings()
+        public void Photo_IsSavedNamedByTheSettings()
         {
             Read(Passport);
 
@@ -188,7 +188,7 @@ namespace MainFormTests
         [Theory]
         [InlineData("1", "AHMET,YILMAZ,Erkek,15.03.1985,İSTANBUL,TÜRKİYE,TÜRK,12345678901,Pasaport,U12345678,ANKARA,10.01.2020,01.01.2030,")]
         [InlineData("2", "AHMET,YILMAZ,M,15/03/85,,TUR,TUR,12345678901,P,U12345678,,,01/01/30,,,,U12345678485031503001019")]
-        public void C5_Csv_AppendsOneLineAReadInTheChosenLayout(string layout, string line)
+        public void Csv_AppendsOneLineAReadInTheChosenLayout(string layout, string line)
         {
             Settings.Settings_CreateCSV = layout;
 
@@ -201,7 +201,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C7_Print_PageHasTheFrameThePhotoAndTheValues()
+        public void Print_PageHasTheFrameThePhotoAndTheValues()
         {
             string file = Path.Combine(Tmp, "baski.png");
             Action print = () =>
@@ -234,7 +234,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C8_Settings_DialogSavesAndTheFormReadsThemAgain_SwitchSavesDirectTransfer()
+        public void Settings_DialogSavesAndTheFormReadsThemAgain_SwitchSavesDirectTransfer()
         {
             var edit = new System.Windows.Forms.Timer { Interval = 200 };
             edit.Tick += (s, e) =>
@@ -260,7 +260,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C13_Support_BuildsTheMailtoFromTheForm_AnEmptyCompanyOrPhoneIsTold()
+        public void Support_BuildsTheMailtoFromTheForm_AnEmptyCompanyOrPhoneIsTold()
         {
             Get<TextBox>("txtMusteriTelefon").Text = "05551234567";
 
@@ -281,7 +281,7 @@ namespace MainFormTests
         }
 
         [Fact]
-        public void C12_ClearEmptiesEverything_AMalformedMrzShowsTheErrorIcon()
+        public void ClearEmptiesEverything_AMalformedMrzShowsTheErrorIcon()
         {
             ShowWindow();
             Read(Passport);
