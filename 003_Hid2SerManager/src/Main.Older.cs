@@ -467,7 +467,7 @@ namespace Hid2SerManager
         {
             tsslService.Text = "Saving VCOM Settings...";
 
-            this.iniFile[5.ToString()].DeleteKey("create_always");
+            this.iniFile[((int)CalrefenDevices.BC_Gun_Ser).ToString()].DeleteKey("create_always");
 
             foreach (VComSetting vcs in vcomSettings)
             {
