@@ -223,7 +223,7 @@ namespace Hid2SerManager
                             // rewritten by this loop when a higher ID gets here. Example:
                             // plugin_args "a=1;out_port=COM5;b=2" with key 1 = "COM9" becomes
                             // "a=1;out_port=COM9;b=2".
-                            string comPort = iniFile["hid2ser"][1.ToString()];
+                            string comPort = iniFile["hid2ser"][((int)CalrefenDevices.Penta_CKI).ToString()];
                             string[] pluginSettings = pluginArgs.Split(';');
                             
                             pluginArgs = "";
@@ -257,14 +257,14 @@ namespace Hid2SerManager
                             {
                                 iniFile["hid2ser"].DeleteKey(((int)vcomSetting.Device).ToString());
 
-                                SplitterConfigControl sccDataStram = (SplitterConfigControl)pc.Controls.Find("sccDataStream", false)[0];
-                                pluginFilePath = sccDataStram.PluginFile;
-                                pluginArgs = sccDataStram.PluginArgs;
+                                SplitterConfigControl sccDataStream = (SplitterConfigControl)pc.Controls.Find("sccDataStream", false)[0];
+                                pluginFilePath = sccDataStream.PluginFile;
+                                pluginArgs = sccDataStream.PluginArgs;
 
                                 // The hid2ser key gets the configured port list only when it
                                 // contains a comma. Otherwise the key is written empty.
-                                if (sccDataStram.ConfiguredPorts.IndexOf(',') > -1)
-                                    configuredPorts += sccDataStram.ConfiguredPorts;
+                                if (sccDataStream.ConfiguredPorts.IndexOf(',') > -1)
+                                    configuredPorts += sccDataStream.ConfiguredPorts;
 
                                 iniFile["hid2ser"][((int)vcomSetting.Device).ToString()] = configuredPorts;
                             }
