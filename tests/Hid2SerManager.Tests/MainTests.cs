@@ -76,7 +76,7 @@ namespace Hid2SerManager.Tests
         }
 
         [Fact]
-        public void H1_Start_ListsDevicesSortedById_AndShowsServiceStatus()
+        public void Start_ListsDevicesSortedById_AndShowsServiceStatus()
         {
             var rows = Field<FlowLayoutPanel>("flpVComSettings").Controls.Cast<VComSetting>().ToArray();
             Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6 }, rows.Select(r => (int)r.Device));
@@ -87,7 +87,7 @@ namespace Hid2SerManager.Tests
         }
 
         [Fact]
-        public void H2_TickingADevice_GivesItsDefaultPort()
+        public void TickingADevice_GivesItsDefaultPort()
         {
             Child<CheckBox>(Row(3), "cbActivated").Checked = true;
             Assert.Equal("COM27", Row(3).ComPort);
@@ -98,7 +98,7 @@ namespace Hid2SerManager.Tests
         }
 
         [Fact]
-        public void H3_AdvancedPane_ShowsTheDevicePanelWithTheSplitter()
+        public void AdvancedPane_ShowsTheDevicePanelWithTheSplitter()
         {
             // The serial barcode gun opens the pane at start; ">>" toggles it.
             Click("btnShowAdditionalSettings");
@@ -113,7 +113,7 @@ namespace Hid2SerManager.Tests
         }
 
         [Fact]
-        public void H4_Apply_StopsTheService_WritesTheIni_StartsIt_AndCancelCloses()
+        public void Apply_StopsTheService_WritesTheIni_StartsIt_AndCancelCloses()
         {
             string statusWhileSaving = null;
             onBox = () => statusWhileSaving = Status();
