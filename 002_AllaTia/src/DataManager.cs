@@ -268,11 +268,10 @@ namespace AllaTia
                 // A 32-byte all-zero payload; only the reply status is inspected, never the echoed
                 // data.
                 byte[] buffer = new byte[32];
+                PingOptions pingOptions = new PingOptions();
                 // The timeout is in milliseconds and applies to waiting for the reply, not to
                 // resolving the host name.
-                int timeout = milisecond;
-                PingOptions pingOptions = new PingOptions();
-                PingReply reply = myPing.Send(host, timeout, buffer, pingOptions);
+                PingReply reply = myPing.Send(host, milisecond, buffer, pingOptions);
                 if (reply.Status == IPStatus.Success)
                 {
                     return true;
