@@ -11,7 +11,7 @@ namespace AllaTia.Tests
         /// connection string's 30 s timeout; the rest fail at once.
         /// </summary>
         [Fact]
-        public void A1_LicenceCalls_TakeTheirRefusalPaths()
+        public void LicenceCalls_TakeTheirRefusalPaths()
         {
             DataManager dataManager = new DataManager();
             Assert.Null(dataManager.getCustomerInfo("M0001", "S0001"));
