@@ -19,8 +19,8 @@ namespace ZenreTec
                 {
                     // Substring throws when the first argument is shorter than two characters; the
                     // catch below shows that message.
-                    string payload = args[0].Substring(0, 2).ToLower();
-                    if (payload == "/u")
+                    string option = args[0].Substring(0, 2).ToLower();
+                    if (option == "/u")
                     {
                         string[] gelenArgs = args[0].Split('=');
                         // Throws when the argument has no '='; quotes are stripped before msiexec
